@@ -1,6 +1,7 @@
 # Builds the helper and runs it under Mono in a new HOME, without the Settings key, then after the stand-in made it.
 cd "$(dirname "$0")/.." && dotnet build -nologo -v q || exit 1
-dir=$PWD/bin/Debug/net48 dest=$PWD/bin/Debug/net48'\font\utrillo_sub.otf' src=$PWD/bin/Debug/net48'\chikushi_regular.otf'
+dir=$PWD/bin/Debug/net48
+dest=$dir'\font\utrillo_sub.otf' src=$dir'\chikushi_regular.otf'
 export HOME="$(mktemp -d)"
 values=$HOME/.mono/registry/CurrentUser/software/musashisystem/subsetfontmk/2.3.0/settings/values.xml
 passed=0 failed=0
